@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Does the engine's part: one GameObject with the plugin and the managers, Start, then each call named.
+// Does the engine's part: one GameObject with the plugin and the managers, Start, then each call named, each in its own frame.
 public static class Example
 {
 	public static void Main (string[] args)
@@ -13,7 +13,9 @@ public static class Example
 			ads.AddComponent<AdMobManager_Bottom> ();
 		ads.AddComponent<CBManager> ();
 		ads.SendMessage ("Start");
-		for (int i = 1; i < args.Length; i++)
+		for (int i = 1; i < args.Length; i++) {
 			ads.SendMessage (args[i]);
+			ads.SendMessage ("Update");
+		}
 	}
 }

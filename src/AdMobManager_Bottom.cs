@@ -56,9 +56,9 @@ public class AdMobManager_Bottom : MonoBehaviour
 	public void showInterstitial ()
 	{
 		print ("Show Interstial");
-		// Each show first asks for a new interstitial, then shows.
-		requestInterstitial ();
+		// Each show shows the loaded interstitial, then asks for the next.
 		admob.ShowInterstitial ();
+		requestInterstitial ();
 
 	}
 

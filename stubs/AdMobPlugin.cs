@@ -10,6 +10,7 @@ public class AdMobPlugin : MonoBehaviour
 	private string interstitialId;
 	private bool bannerLoaded;
 	private bool interstitialLoaded;
+	private bool interstitialLoading;
 
 	public void CreateBanner (string adUnitId, AdSize size, bool isTop, string interstitialId, bool isTesting)
 	{
@@ -35,7 +36,15 @@ public class AdMobPlugin : MonoBehaviour
 
 	public void RequestInterstitial ()
 	{
-		interstitialLoaded = true;
+		interstitialLoaded = false;
+		interstitialLoading = true;
+	}
+
+	// A requested interstitial has loaded by the next frame.
+	void Update ()
+	{
+		interstitialLoaded |= interstitialLoading;
+		interstitialLoading = false;
 	}
 
 	public void ShowInterstitial ()

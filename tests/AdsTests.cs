@@ -51,8 +51,8 @@ public class AdsTests
 	{
 		Assert.Equal (new[] {
 			"Show Interstial",
-			"Show Interstial", "Show Interstial", INTERSTITIAL_SHOWN,
-			"Show Interstial", "Show Interstial", INTERSTITIAL_SHOWN,
+			"Show Interstial", INTERSTITIAL_SHOWN, "Show Interstial",
+			"Show Interstial", INTERSTITIAL_SHOWN, "Show Interstial",
 		}, Run ("top", "requestInterstitial", "showInterstitial", "showInterstitial"));
 	}
 
@@ -75,9 +75,9 @@ public class AdsTests
 	[Fact]
 	public void OtherScriptsReachTheManagersThroughInstance ()
 	{
-		Run ("bottom");
+		Run ("bottom", "requestInterstitial");
 		Assert.Equal (new[] {
-			"Show Interstial", "Show Interstial", INTERSTITIAL_SHOWN,
+			"Show Interstial", INTERSTITIAL_SHOWN, "Show Interstial",
 			"Show Interstital On GameOver", "Chartboost interstitial at GameOver: shown from the cache",
 		}, Capture (() => {
 			AdMobManager_Bottom.instance.showInterstitial ();
